@@ -1,0 +1,7 @@
+public static class EntryPoint
+{
+	public static string GetRootStub()
+	{
+		return "0";
+	}
+}
