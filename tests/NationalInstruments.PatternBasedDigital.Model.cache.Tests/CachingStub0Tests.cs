@@ -7,40 +7,12 @@ using System.Reflection;
 using Xunit;
 public class CachingStub0Tests
 {
-	// Keeps the tables' parts as they were handed over: the exports table and the imports table (null where the part has none).
-	private sealed class TablePart : ComposablePartDefinition
-	{
-		private readonly ExportDefinition[] exports;
-		private readonly ImportDefinition[] imports;
-
-		public TablePart(Func<ComposablePartDefinition, IEnumerable<ImportDefinition>> importsTable, Func<ComposablePartDefinition, IEnumerable<ExportDefinition>> exportsTable)
-		{
-			exports = exportsTable(this).ToArray();
-			imports = importsTable == null ? new ImportDefinition[0] : importsTable(this).ToArray();
-		}
-
-		public override IEnumerable<ExportDefinition> ExportDefinitions
-		{
-			get { return exports; }
-		}
-
-		public override IEnumerable<ImportDefinition> ImportDefinitions
-		{
-			get { return imports; }
-		}
-
-		public override ComposablePart CreatePart()
-		{
-			throw new NotSupportedException();
-		}
-	}
-
 	private static ComposablePartDefinition[] ReadParts()
 	{
 		// Each definition keeps the whole dictionary the cache handed over as its metadata.
 		CachingStub0.ExportDefinitionFactory = (part, cache) => new ExportDefinition((string)cache["ContractName"], cache);
 		CachingStub0.ImportDefinitionFactory = (part, cache) => new ContractBasedImportDefinition((string)cache["ContractName"], (string)cache["RequiredTypeIdentity"], null, ImportCardinality.ExactlyOne, false, false, CreationPolicy.Any, cache);
-		CachingStub0.PartDefinitionFactory = (importsTable, exportsTable) => new TablePart(importsTable, exportsTable);
+		CachingStub0.PartDefinitionFactory = (importsTable, exportsTable) => new TablePartDefinition(importsTable, exportsTable);
 		return CachingStub0.GetPartDefinitions().ToArray();
 	}
 
