@@ -68,12 +68,12 @@ public class CachingStub0Tests
 			Assert.Equal("NationalInstruments.Composition.ICompositionHost", import.RequiredTypeIdentity);
 		}
 
-		IDictionary<string, object> atAccessors = (IDictionary<string, object>)imports[0].Metadata["Accessors"];
-		Assert.Equal(new string[] { "0", "1" }, atAccessors.Keys);
+		IDictionary<string, object> envoyImportAccessors = (IDictionary<string, object>)imports[0].Metadata["Accessors"];
+		Assert.Equal(new string[] { "0", "1" }, envoyImportAccessors.Keys);
 		int[] tokens = new int[] { 100682336, 100682337 };
 		for (int index = 0; index < tokens.Length; index++)
 		{
-			IDictionary<string, object> accessor = (IDictionary<string, object>)atAccessors[index.ToString()];
+			IDictionary<string, object> accessor = (IDictionary<string, object>)envoyImportAccessors[index.ToString()];
 			Assert.Equal(tokens[index], accessor["MetadataToken"]);
 			Assert.StartsWith("NationalInstruments.PlatformFramework,", (string)((IDictionary<string, object>)accessor["Assembly"])["FullName"]);
 		}
